@@ -1,0 +1,8 @@
+namespace CannonRun
+{
+	public interface ILeaderboards
+	{
+		void SubmitScoreToLeaderboard(string _id, int _score);
+		void ShowLeaderboards();
+	}
+}
