@@ -8,9 +8,8 @@ Player player = new GameObject().AddComponent<Player>();
 player.CurrentCannon = new GameObject().AddComponent<Cannon>();
 player.InCannon = true;
 game.Player = player;
-PlayerControl control = new GameObject().AddComponent<PlayerControl>();
+new GameObject().AddComponent<PlayerControl>().SendMessage("Start");
 game.SendMessage("Start");
-control.SendMessage("Start");
 
 EasyTouch.On_TouchStart(new Gesture());
 Console.WriteLine("Fixed, press: shot " + !player.InCannon);

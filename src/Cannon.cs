@@ -10,8 +10,6 @@ namespace CannonRun
 			TURN
 		}
 
-		public const float ROTATE_STEP = 10f;
-
 		public CannonType Type;
 		public float Angle;
 
@@ -30,7 +28,7 @@ namespace CannonRun
 		void Update()
 		{
 			if(m_rotating)
-				Angle += ROTATE_STEP;
+				Angle += 10f;
 		}
 	}
 }

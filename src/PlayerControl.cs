@@ -18,6 +18,12 @@ namespace CannonRun
 			EasyTouch.On_TouchUp 	+= OnTouchUp;
 		}
 
+		void OnDestroy()
+		{
+			EasyTouch.On_TouchStart -= OnTouchStart;
+			EasyTouch.On_TouchUp 	-= OnTouchUp;
+		}
+
 		private void OnTouchStart(Gesture _gesture)
 		{
 			if(!Singleton<Game>.Instance.IsPlaying())

@@ -1,4 +1,4 @@
-// A plain stand-in for the EasyTouch plug-in; the caller raises the touches.
+// A plain stand-in for the EasyTouch plug-in.
 using System;
 
 namespace HedgehogTeam.EasyTouch

@@ -1,6 +1,5 @@
-// A plain stand-in for the Google Play Games service, which is not rebuilt.
+// A plain stand-in for the Google Play Games service.
 using System;
-using System.Collections.Generic;
 
 namespace GooglePlayGames
 {
@@ -8,17 +7,16 @@ namespace GooglePlayGames
 	{
 		public static PlayGamesPlatform Instance = new PlayGamesPlatform();
 
-		private Dictionary<string, long> m_scores = new Dictionary<string, long>();
+		private string m_scores = "";
 
 		public void ReportScore(long _score, string _board)
 		{
-			m_scores[_board] = _score;
+			m_scores += _board + ": " + _score + Environment.NewLine;
 		}
 
 		public void ShowLeaderboardUI()
 		{
-			foreach(KeyValuePair<string, long> score in m_scores)
-				Console.WriteLine(score.Key + ": " + score.Value);
+			Console.Write(m_scores);
 		}
 	}
 }

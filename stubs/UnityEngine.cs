@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, which is not rebuilt.
+// A plain stand-in for the Unity engine.
 using System.Reflection;
 
 namespace UnityEngine
